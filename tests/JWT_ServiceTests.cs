@@ -66,6 +66,9 @@ public class JWT_ServiceTests
             service.Contact_AccessAsync(contact.Contact_Name, contact.Contact_Company, contact.Contact_Password);
         });
         Assert.Equal(code, e.Result);
+
+        // The password goes to the service's own address only over an encrypted connection.
+        Assert.Equal(Uri.UriSchemeHttps, new Uri(new JWT_Service().Url).Scheme);
     }
 
     [Fact]

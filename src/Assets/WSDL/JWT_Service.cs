@@ -33,7 +33,7 @@ public class JWT_Service : System.Web.Services.Protocols.SoapHttpClientProtocol 
     private System.Threading.SendOrPostCallback LinkVersionOperationCompleted;
     
     public JWT_Service() {
-        this.Url = "http://203.0.113.10/JWT_Service.asmx";
+        this.Url = "https://203.0.113.10/JWT_Service.asmx";
     }
     
     public event Contact_RgCompletedEventHandler Contact_RgCompleted;
